@@ -1,0 +1,262 @@
+using System;
+using System.Windows.Forms;
+
+namespace CalendaRock
+{
+    #region enumerators
+    /// <summary>
+    /// Indecates how the calendar will 'jump' when the cursor key or wheel is pressed while a date is selected.
+    /// nsNone: No selection is possible.
+    /// smOne : a single date can be selected.
+    /// smMulti: It actually means a date 'range', with start and end date.
+    /// </summary>
+    public enum SelectionMode
+    {
+        /// <summary>
+        /// No selection is possible.
+        /// </summary>
+        smNone,
+        /// <summary>
+        /// a single date can be selected.
+        /// </summary>
+        smOne,
+        /// <summary>
+        /// It actually means a date 'range', with start and end date.
+        /// </summary>
+        smMulti
+    }
+
+    /// <summary>
+    /// Zoom mode.
+    /// </summary>
+    public enum ViewMode
+    {
+        /// <summary>
+        /// The standard zoom mode.
+        /// </summary>
+        vmMonth,
+
+        /// <summary>
+        /// The next zoom level.
+        /// </summary>
+        vmYear,
+
+        /// <summary>
+        /// The item with the highest zoom level.
+        /// </summary>
+        vm12Years,
+
+        /// <summary>
+        /// Just the hides the monthHeader and week numbers.
+        /// </summary>
+        vm120Years
+    }
+
+    /// <summary>
+    /// Indicates the side (right of left) of the calendar where the user interface for navigating through the calendar should appear.
+    /// npRight: on the right side of the calendar.
+    /// npLeft: at the left side of the calendar.
+    /// </summary>
+    public enum NavigationPos
+    {
+        /// <summary>
+        /// the navigation user interface should appear  on the left side of the calendar.
+        /// </summary>
+        npLeft,
+
+        /// <summary>
+        /// at the right side of the calendar.
+        /// </summary>
+        npRight
+    }
+
+    /// <summary>
+    /// Determines how (or if) a selection can be extended by keyboard and mouse
+    /// </summary>
+    public enum ExtendedSelection
+    {
+        /// <summary>
+        /// No extended selection.
+        /// </summary>
+        None,
+
+        /// <summary>
+        /// Make selection by dragging the mouse.
+        /// </summary>
+        Shift,
+
+        /// <summary>
+        /// Make selection by left clicking the mousebutton.
+        /// </summary>
+        Ctrl,
+        /// <summary>
+        /// Show current month selectable days
+        /// </summary>
+        Alt
+    }
+
+    /// <summary>
+    /// Determines where a image should be painted.
+    /// moTop: Just aside (and above its upper edge) the month.
+    /// msCalendarBackGround: On the background of the whole calendar.
+    /// moMonthBackGround: On the background of a single month.
+    /// </summary>
+    public enum MonthImagePosition
+    {
+        /// <summary>
+        /// Just aside (and above its upper edge) the month.
+        /// </summary>
+        Top,
+        /// <summary>
+        /// On the background of the whole calendar.
+        /// </summary>
+        CalendarBackground,
+
+        /// <summary>
+        /// On the background of a single month.
+        /// </summary>
+        MonthBackground
+    }
+
+    /// <summary>
+    /// Indicates how a coloured background should be painted.
+    /// esColor: Plain
+    /// esTransparent: Transparent.
+    /// esParent: Behind the background.
+    /// esGradient: Gradient.
+    /// </summary>
+    public enum EStyle
+    {
+        /// <summary>
+        /// Plain
+        /// </summary>
+        esColor,
+        /// <summary>
+        /// Transparent.
+        /// </summary>
+        esTransparent,
+        /// <summary>
+        /// Behind the background.
+        /// </summary>
+        esParent,
+        /// <summary>
+        /// Gradient.
+        /// </summary>
+        esGradient
+    }
+
+    /// <summary>
+    /// Gradientstyle to fill (part of) the background of items.
+    /// </summary>
+    public enum GradientStyle
+    {
+        /// <summary>
+        /// From top to bottom
+        /// </summary>
+        Vertical,
+        /// <summary>
+        /// From left to right
+        /// </summary>
+        Horizontal,
+        /// <summary>
+        /// Forward diagonal
+        /// </summary>
+        ForwardDiagonal,
+        /// <summary>
+        /// Backward diagonal
+        /// </summary>
+        BackwardDiagonal
+    }
+
+    /// <summary>
+    /// Determines the alignment of the headertext.
+    /// </summary>
+    public enum HeaderAlign
+    {
+        /// <summary>
+        /// The windowheader is placed at the left side of the control, next to the navigation buttons.
+        /// </summary>
+        Left,
+        /// <summary>
+        /// The windowheader is centered horizontally in the control.
+        /// </summary>
+        Center,
+        /// <summary>
+        /// The windowheader is placed at the right side of the control, next to the navigation buttons.
+        /// </summary>
+        Right
+    }
+
+    /// <summary>
+    /// Indicates the alignment (vertical position) of the weeknumbers (if shown).
+    /// </summary>
+    public enum WeekNumberAlign
+    {
+        /// <summary>
+        /// The week numbers will be placed above the middle of the line it belongs to.
+        /// </summary>
+        Top,
+        /// <summary>
+        /// The week numbers will be placed in the middle of the line it belongs to.
+        /// </summary>
+        Center,
+        /// <summary>
+        /// The week numbers will be placed below the middle of the line it belongs to;
+        /// the bottom of the text will be right above the contents.
+        /// </summary>
+        Bottom
+    }
+    #endregion
+
+    #region Structures
+    /// <summary>
+    /// Signature of a Windows hook callback: nCode, wParam and lParam are passed through from the
+    /// hook chain, and the int result is returned to it.
+    /// </summary>
+    internal delegate int HookProc(int nCode, int wParam, IntPtr lParam);
+
+    /// <summary>
+    /// Locates a day cell in the month grid by row and column index, rather than by date.
+    /// </summary>
+    public struct SelectedDay
+    {
+        /// <summary>
+        /// Row of the grid the selected day sits in.
+        /// </summary>
+        public int Row;
+        /// <summary>
+        /// Column of the cell within that row.
+        /// </summary>
+        public int Cell;
+    }
+
+    /// <summary>
+    /// Describes one day as displayed in a month grid, including days that spill over from the
+    /// previous or next month.
+    /// </summary>
+    public struct WeekDayItem
+    {
+        /// <summary>
+        /// The year the item represents.
+        /// </summary>
+        public int Year;
+        /// <summary>
+        /// The month the item represents.
+        /// </summary>
+        public int Month;
+        /// <summary>
+        /// The day-number (of the month) the item represents
+        /// </summary>
+        public int Day;
+        /// <summary>
+        /// If True then the item belongs to the previous or next month; if false to the current month.
+        /// </summary>
+        public bool TrailingDay;
+        /// <summary>
+        /// The day of the week.
+        /// </summary>
+        public DayOfWeek WeekDay;
+    }
+    #endregion
+
+}
