@@ -7,7 +7,7 @@ namespace CalendaRock
     /// <summary>
     /// Indecates how the calendar will 'jump' when the cursor key or wheel is pressed while a date is selected.
     /// nsNone: No selection is possible.
-    /// smOne : a single date can be selected.
+    /// One : a single date can be selected.
     /// smMulti: It actually means a date 'range', with start and end date.
     /// </summary>
     public enum SelectionMode
@@ -19,7 +19,7 @@ namespace CalendaRock
         /// <summary>
         /// a single date can be selected.
         /// </summary>
-        smOne,
+        One,
         /// <summary>
         /// It actually means a date 'range', with start and end date.
         /// </summary>
@@ -34,7 +34,7 @@ namespace CalendaRock
         /// <summary>
         /// The standard zoom mode.
         /// </summary>
-        vmMonth,
+        Month,
 
         /// <summary>
         /// The next zoom level.
@@ -120,8 +120,8 @@ namespace CalendaRock
 
     /// <summary>
     /// Indicates how a coloured background should be painted.
-    /// esColor: Plain
-    /// esTransparent: Transparent.
+    /// Solid: Plain
+    /// Transparent: Transparent.
     /// esParent: Behind the background.
     /// esGradient: Gradient.
     /// </summary>
@@ -130,11 +130,11 @@ namespace CalendaRock
         /// <summary>
         /// Plain
         /// </summary>
-        esColor,
+        Solid,
         /// <summary>
         /// Transparent.
         /// </summary>
-        esTransparent,
+        Transparent,
         /// <summary>
         /// Behind the background.
         /// </summary>
@@ -166,6 +166,21 @@ namespace CalendaRock
         /// Backward diagonal
         /// </summary>
         BackwardDiagonal
+    }
+
+    /// <summary>
+    /// How the footer shows today's date when it has no text of its own.
+    /// </summary>
+    public enum DateFormat
+    {
+        /// <summary>
+        /// The culture's short date pattern.
+        /// </summary>
+        Short,
+        /// <summary>
+        /// The culture's long date pattern.
+        /// </summary>
+        Long
     }
 
     /// <summary>
