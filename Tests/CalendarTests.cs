@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using CalendaRock;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The calendar as MainForm sets it up: Hungarian, Monday first, MinDate the moment of loading.
+    /// </summary>
+    public class CalendarTests
+    {
+        static readonly DateTime June15 = new DateTime(2030, 6, 15);
+
+        static Bitmap Paint(Calendar calendar)
+        {
+            Bitmap bitmap = new Bitmap(calendar.Width, calendar.Height);
+            using (Graphics g = Graphics.FromImage(bitmap))
+                calendar.Raise("OnPaint", new PaintEventArgs(g, calendar.ClientRectangle));
+            return bitmap;
+        }
+
+        // Where each day of the shown month grid is, as the calendar reports it while painting.
+        static Dictionary<DateTime, Rectangle> Days(Calendar calendar)
+        {
+            Dictionary<DateTime, Rectangle> days = new Dictionary<DateTime, Rectangle>();
+            MonthDayRenderEventHandler handler = (s, e) => days[e.Date] = e.Bounds;
+            calendar.RenderMonthDay += handler;
+            Paint(calendar).Dispose();
+            calendar.RenderMonthDay -= handler;
+            return days;
+        }
+
+        static string HeaderText(Calendar calendar)
+        {
+            string text = null;
+            HeaderRenderEventHandler handler = (s, e) => text = e.Text;
+            calendar.RenderHeader += handler;
+            Paint(calendar).Dispose();
+            calendar.RenderHeader -= handler;
+            return text;
+        }
+
+        static void Click(Calendar calendar, DateTime day)
+        {
+            Rectangle r = Days(calendar)[day];
+            calendar.Raise("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+        }
+
+        static void Press(Calendar calendar, Keys keys)
+        {
+            calendar.Raise("OnKeyDown", new KeyEventArgs(keys));
+        }
+
+        [Fact]
+        public void AClickSelectsTheDayThatCalculateUses()
+        {
+            using (Form form = App.Open())
+            {
+                Calendar calendar = form.Find<Calendar>("calRock");
+                List<SelectDayEventArgs> events = new List<SelectDayEventArgs>();
+                calendar.SelectDay += (s, e) => events.Add(e);
+                DateTime tomorrow = DateTime.Today.AddDays(1);
+                Click(calendar, tomorrow);
+                Assert.Equal(tomorrow, calendar.SelectedDate);
+                Assert.Equal(tomorrow, Assert.Single(events).Date);
+
+                form.Choose("cbAttendance", 0);
+                form.Choose("cbAttendanceLastEvent", 0);
+                form.ClickOn("btnCalculate");
+                Assert.Equal(tomorrow.ToShortDateString(), form.TextOf("txtAIT"));
+            }
+        }
+
+        [Fact]
+        public void MinDateAndMaxDateBoundTheUsersChoiceByDate()
+        {
+            using (Form form = App.Open())
+            {
+                Calendar calendar = form.Find<Calendar>("calRock");
+                calendar.SelectedDate = June15.AddDays(5);
+                calendar.MinDate = June15.AddHours(12);
+                calendar.MaxDate = June15;
+                int events = 0;
+                calendar.SelectDay += (s, e) => events++;
+                Click(calendar, June15.AddDays(-1));
+                Click(calendar, June15.AddDays(1));
+                Assert.Equal(June15.AddDays(5), calendar.SelectedDate);
+                Assert.Equal(0, events);
+                Click(calendar, June15);
+                Assert.Equal(June15, calendar.SelectedDate);
+            }
+        }
+
+        [Fact]
+        public void TrailingDaysRangesAndNoSelection()
+        {
+            using (Form form = App.Open())
+            {
+                Calendar calendar = form.Find<Calendar>("calRock");
+                calendar.SelectedDate = June15;
+                calendar.CanSelectTrailingDates = false;
+                Click(calendar, new DateTime(2030, 7, 1));
+                Assert.Equal(June15, calendar.SelectedDate);
+                calendar.CanSelectTrailingDates = true;
+                Click(calendar, new DateTime(2030, 7, 1));
+                Assert.Equal("2030. július", HeaderText(calendar));
+
+                calendar.SelectedDate = June15;
+                calendar.SelectionMode = CalendaRock.SelectionMode.smMulti;
+                SelectDayEventArgs range = null;
+                calendar.SelectDay += (s, e) => range = e;
+                Press(calendar, Keys.Right | Keys.Shift);
+                Press(calendar, Keys.Right | Keys.Shift);
+                Assert.Equal(June15, range.Date);
+                Assert.Equal(June15.AddDays(2), range.EndDate);
+
+                calendar.SelectionMode = CalendaRock.SelectionMode.smNone;
+                Click(calendar, June15.AddDays(4));
+                Assert.Equal(June15, calendar.SelectedDate);
+            }
+        }
+
+        [Fact]
+        public void KeysSteerTheSelectionAndTheMonth()
+        {
+            using (Form form = App.Open())
+            {
+                Calendar calendar = form.Find<Calendar>("calRock");
+                calendar.SelectedDate = June15;
+                Press(calendar, Keys.Right);
+                Press(calendar, Keys.Down);
+                Assert.Equal(June15.AddDays(8), calendar.SelectedDate);
+                Press(calendar, Keys.Up);
+                Press(calendar, Keys.Left);
+                Assert.Equal(June15, calendar.SelectedDate);
+                Press(calendar, Keys.Home);
+                Assert.Equal("2030. július", HeaderText(calendar));
+                Press(calendar, Keys.Next);
+                Assert.Equal("2029. július", HeaderText(calendar));
+                Press(calendar, Keys.F12);
+                Assert.Equal(DateTime.Today, calendar.SelectedDate);
+                calendar.Keyboard.AllowKeyboardSteering = false;
+                Press(calendar, Keys.Right);
+                Assert.Equal(DateTime.Today, calendar.SelectedDate);
+            }
+        }
+
+        [Fact]
+        public void AHandlerThatDrawsThePartStopsTheDefaultDrawing()
+        {
+            using (Form form = App.Open())
+            {
+                Calendar calendar = form.Find<Calendar>("calRock");
+                Rectangle header = Rectangle.Empty;
+                calendar.RenderHeader += (s, e) =>
+                {
+                    e.Graphics.FillRectangle(Brushes.Lime, e.Bounds);
+                    header = e.Bounds;
+                    e.Handled = true;
+                };
+                using (Bitmap bitmap = Paint(calendar))
+                    for (int x = header.Left; x < header.Right; x++)
+                        for (int y = header.Top; y < header.Bottom; y++)
+                            Assert.Equal(Color.Lime.ToArgb(), bitmap.GetPixel(x, y).ToArgb());
+                Assert.False(header.IsEmpty);
+            }
+        }
+    }
+}
