@@ -22,31 +22,41 @@ namespace Tests
             return bitmap;
         }
 
-        // Where each day of the shown month grid is, as the calendar reports it while painting.
-        static Dictionary<DateTime, Rectangle> Days(Calendar calendar)
+        // The args of the first part that which picks, as the calendar raises them while painting.
+        static CalendarRenderEventArgs Part(Calendar calendar, Func<CalendarRenderEventArgs, bool> which)
         {
-            Dictionary<DateTime, Rectangle> days = new Dictionary<DateTime, Rectangle>();
-            MonthDayRenderEventHandler handler = (s, e) => days[e.Date] = e.Bounds;
-            calendar.RenderMonthDay += handler;
+            CalendarRenderEventArgs found = null;
+            Action<CalendarRenderEventArgs> look = e => found = found ?? (which(e) ? e : null);
+            HeaderRenderEventHandler header = (s, e) => look(e);
+            MonthDayRenderEventHandler day = (s, e) => look(e);
+            MonthRenderEventHandler month = (s, e) => look(e);
+            YearRenderEventHandler year = (s, e) => look(e);
+            calendar.RenderHeader += header;
+            calendar.RenderMonthDay += day;
+            calendar.RenderMonth += month;
+            calendar.RenderYear += year;
             Paint(calendar).Dispose();
-            calendar.RenderMonthDay -= handler;
-            return days;
+            calendar.RenderHeader -= header;
+            calendar.RenderMonthDay -= day;
+            calendar.RenderMonth -= month;
+            calendar.RenderYear -= year;
+            return found;
         }
 
         static string HeaderText(Calendar calendar)
         {
-            string text = null;
-            HeaderRenderEventHandler handler = (s, e) => text = e.Text;
-            calendar.RenderHeader += handler;
-            Paint(calendar).Dispose();
-            calendar.RenderHeader -= handler;
-            return text;
+            return Part(calendar, e => e is HeaderRenderEventArgs).Text;
+        }
+
+        static void Click(Calendar calendar, Func<CalendarRenderEventArgs, bool> which)
+        {
+            Rectangle r = Part(calendar, which).Bounds;
+            calendar.Raise("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
         }
 
         static void Click(Calendar calendar, DateTime day)
         {
-            Rectangle r = Days(calendar)[day];
-            calendar.Raise("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+            Click(calendar, e => (e as MonthDayRenderEventArgs)?.Date == day);
         }
 
         static void Press(Calendar calendar, Keys keys)
@@ -166,6 +176,49 @@ namespace Tests
                         for (int y = header.Top; y < header.Bottom; y++)
                             Assert.Equal(Color.Lime.ToArgb(), bitmap.GetPixel(x, y).ToArgb());
                 Assert.False(header.IsEmpty);
+            }
+        }
+        [Fact]
+        public void TheHeaderAndTheZoomKeysZoomOutAndACellZoomsIn()
+        {
+            using (Form form = App.Open())
+            {
+                Calendar calendar = form.Find<Calendar>("calRock");
+                calendar.SelectedDate = June15;
+                calendar.MinDate = June15;
+                List<string> views = new List<string>();
+                calendar.Zoom += (s, e) => views.Add(e.OldView + ">" + e.NewView);
+                Click(calendar, e => e is HeaderRenderEventArgs);
+                Assert.Equal("2030", HeaderText(calendar));
+                Press(calendar, Keys.Add);
+                Assert.Equal("2028 - 2039", HeaderText(calendar));
+                Press(calendar, Keys.Add);
+                Press(calendar, Keys.Add);
+                Assert.Equal("1920 - 2039", HeaderText(calendar));
+                Press(calendar, Keys.Subtract);
+                Click(calendar, e => (e as YearRenderEventArgs)?.Year == 2030);
+                Click(calendar, e => (e as MonthRenderEventArgs)?.Month == 5);
+                Assert.Equal("2030", HeaderText(calendar));
+                Click(calendar, e => (e as MonthRenderEventArgs)?.Month == 6);
+                Assert.Equal("2030. június", HeaderText(calendar));
+                Assert.Equal(new[] { "Month>vmYear", "vmYear>vm12Years", "vm12Years>vm120Years", "vm120Years>vm12Years", "vm12Years>vmYear", "vmYear>Month" }, views);
+            }
+        }
+
+        [Fact]
+        public void OnlyMonthModeStaysInTheMonthView()
+        {
+            using (Form form = App.Open())
+            {
+                Calendar calendar = form.Find<Calendar>("calRock");
+                calendar.OnlyMonthMode = true;
+                calendar.SelectedDate = June15;
+                int zooms = 0;
+                calendar.Zoom += (s, e) => zooms++;
+                Click(calendar, e => e is HeaderRenderEventArgs);
+                Press(calendar, Keys.Add);
+                Assert.Equal("2030. június", HeaderText(calendar));
+                Assert.Equal(0, zooms);
             }
         }
     }
