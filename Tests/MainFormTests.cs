@@ -89,5 +89,21 @@ namespace Tests
                 Assert.Equal("Berechnen", form.TextOf("btnCalculate"));
             }
         }
+        [Fact]
+        public void CalculateIsEnabledOnlyWhileAStepIsChosen()
+        {
+            using (Form form = App.Open())
+            {
+                Button calculate = form.Find<Button>("btnCalculate");
+                form.Choose("cbAttendance", 0);
+                form.Choose("cbAttendanceLastEvent", 0);
+                Assert.True(calculate.Enabled);
+                form.ClickOn("btnCalculate");
+                form.Choose("cbAttendance", 1);
+                Assert.False(calculate.Enabled);
+                form.Choose("cbAttendanceLastEvent", 2);
+                Assert.True(calculate.Enabled);
+            }
+        }
     }
 }

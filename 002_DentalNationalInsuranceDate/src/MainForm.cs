@@ -93,6 +93,8 @@ namespace DentalNationalInsuranceDate
             if (cbAttendance.SelectedIndex != -1)
             {
                 cbAttendanceLastEvent.Text = "";
+                // The step list is emptied below, and no step is chosen until the user picks one.
+                btnCalculate.Enabled = false;
                 // The order of the steps added here must match the case indices in
                 // btnCalculate_Click and IsSaveButtonEnabled. Grade A has 2 steps, B has 3 and C
                 // has 6.
@@ -133,11 +135,11 @@ namespace DentalNationalInsuranceDate
 
 
         /// <summary>
-        /// Any index change turns the button on, and nothing here turns it off again.
+        /// Calculate is enabled only while a last step is chosen.
         /// </summary>
         private void cbAttendanceLastEvent_SelectedIndexChanged(object sender, EventArgs e)
         {
-            btnCalculate.Enabled = true;
+            btnCalculate.Enabled = cbAttendanceLastEvent.SelectedIndex != -1;
         }
         
 
