@@ -1,4 +1,5 @@
 using System;
+using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
 using CalendaRock;
@@ -103,6 +104,33 @@ namespace Tests
                 Assert.False(calculate.Enabled);
                 form.Choose("cbAttendanceLastEvent", 2);
                 Assert.True(calculate.Enabled);
+            }
+        }
+        [Fact]
+        public void SaveStoresThePlanInTheDatabase()
+        {
+            using (Form form = App.Open())
+            {
+                form.Choose("cbAttendance", 0);
+                for (int step = 0; step < 2; step++)
+                {
+                    form.Choose("cbAttendanceLastEvent", step);
+                    form.ClickOn("btnCalculate");
+                }
+                form.ClickOn("btnSave2Db");
+                form.ClickOn("btnSave2Db");
+                using (SQLiteConnection db = new SQLiteConnection("Data Source=db/deni.db3"))
+                {
+                    db.Open();
+                    SQLiteCommand select = new SQLiteCommand("SELECT grade, AIT, BEVaUPT11, UPT21 FROM plans", db);
+                    using (SQLiteDataReader row = select.ExecuteReader())
+                        for (int i = 0; i < 2; i++)
+                        {
+                            Assert.True(row.Read());
+                            Assert.Equal(new object[] { "Grad A", form.TextOf("txtAIT"), form.TextOf("txtBEVaUPT11"), form.TextOf("txtUPT21") },
+                                new object[] { row[0], row[1], row[2], row[3] });
+                        }
+                }
             }
         }
     }

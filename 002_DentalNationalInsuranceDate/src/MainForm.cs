@@ -294,9 +294,14 @@ namespace DentalNationalInsuranceDate
 
 
 
+        /// <summary>
+        /// Stores the plan as it stands, one row a click: the grade and the seven step boxes.
+        /// </summary>
         private void btnSave2Db_Click(object sender, EventArgs e)
         {
-
+            SQLInsert("CREATE TABLE IF NOT EXISTS plans (grade TEXT, AIT TEXT, BEVaUPT11 TEXT, UPT12 TEXT, UPT13 TEXT, UPT21 TEXT, UPT22 TEXT, UPT23 TEXT)");
+            SQLInsert("INSERT INTO plans VALUES (?, ?, ?, ?, ?, ?, ?, ?)", cbAttendance.Text, txtAIT.Text, txtBEVaUPT11.Text,
+                txtUPT12.Text, txtUPT13.Text, txtUPT21.Text, txtUPT22.Text, txtUPT23.Text);
         }
 
 
@@ -414,10 +419,19 @@ namespace DentalNationalInsuranceDate
 
 
 
-        private void SQLInsert(string sql)
+        /// <summary>
+        /// The values are bound, in order, to the ? parameters of the SQL.
+        /// </summary>
+        private void SQLInsert(string sql, params object[] values)
         {
             DbCommand cmd = sqlite.CreateCommand();
             cmd.CommandText = sql;
+            foreach (object value in values)
+            {
+                DbParameter parameter = cmd.CreateParameter();
+                parameter.Value = value;
+                cmd.Parameters.Add(parameter);
+            }
             cmd.ExecuteNonQuery();
         }
 
