@@ -460,6 +460,8 @@ namespace DentalNationalInsuranceDate
                 toReturn = toReturn.Remove(toReturn.Length - 1); /* Last delimiter removed */
                 toReturn += Environment.NewLine; /* Enter inserted for new lines */
             }
+            reader.Close();
+            cmd.Dispose();
             return toReturn;
         }
 
