@@ -24,7 +24,7 @@ namespace CalendaRock
     /// <summary>
     /// Handles rendering of the footer area, using FooterRenderEventArgs.
     /// </summary>
-    public delegate void FooterRenverEventHandler(object sender, FooterRenderEventArgs e);
+    public delegate void FooterRenderEventHandler(object sender, FooterRenderEventArgs e);
     /// <summary>
     /// Handles rendering of a week number, using WeeknumberRenderEventArgs.
     /// </summary>
