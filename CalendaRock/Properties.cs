@@ -47,8 +47,8 @@ namespace CalendaRock
 
     #region Parts
     /// <summary>
-    /// Fill of a part: Solid = StartColor, Transparent = nothing, esParent = the calendar's own
-    /// background, esGradient = StartColor to EndColor; the two Transparency values are the alphas.
+    /// Fill of a part: Solid = StartColor, Transparent = nothing, Parent = the calendar's own
+    /// background, Gradient = StartColor to EndColor; the two Transparency values are the alphas.
     /// </summary>
     public class BackgroundProperties
     {
@@ -187,7 +187,7 @@ namespace CalendaRock
 
     /// <summary>
     /// The keys that steer the calendar while AllowKeyboardSteering is set, and the modifier that
-    /// extends a range (SelectionMode.smMulti).
+    /// extends a range (SelectionMode.Multi).
     /// </summary>
     public class KeyboardProperties
     {

@@ -6,16 +6,16 @@ namespace CalendaRock
     #region enumerators
     /// <summary>
     /// Indecates how the calendar will 'jump' when the cursor key or wheel is pressed while a date is selected.
-    /// nsNone: No selection is possible.
+    /// None: No selection is possible.
     /// One : a single date can be selected.
-    /// smMulti: It actually means a date 'range', with start and end date.
+    /// Multi: It actually means a date 'range', with start and end date.
     /// </summary>
     public enum SelectionMode
     {
         /// <summary>
         /// No selection is possible.
         /// </summary>
-        smNone,
+        None,
         /// <summary>
         /// a single date can be selected.
         /// </summary>
@@ -23,7 +23,7 @@ namespace CalendaRock
         /// <summary>
         /// It actually means a date 'range', with start and end date.
         /// </summary>
-        smMulti
+        Multi
     }
 
     /// <summary>
@@ -39,35 +39,35 @@ namespace CalendaRock
         /// <summary>
         /// The next zoom level.
         /// </summary>
-        vmYear,
+        Year,
 
         /// <summary>
         /// The item with the highest zoom level.
         /// </summary>
-        vm12Years,
+        TwelveYears,
 
         /// <summary>
         /// Just the hides the monthHeader and week numbers.
         /// </summary>
-        vm120Years
+        HundredTwentyYears
     }
 
     /// <summary>
     /// Indicates the side (right of left) of the calendar where the user interface for navigating through the calendar should appear.
-    /// npRight: on the right side of the calendar.
-    /// npLeft: at the left side of the calendar.
+    /// Right: on the right side of the calendar.
+    /// Left: at the left side of the calendar.
     /// </summary>
     public enum NavigationPos
     {
         /// <summary>
         /// the navigation user interface should appear  on the left side of the calendar.
         /// </summary>
-        npLeft,
+        Left,
 
         /// <summary>
         /// at the right side of the calendar.
         /// </summary>
-        npRight
+        Right
     }
 
     /// <summary>
@@ -97,9 +97,9 @@ namespace CalendaRock
 
     /// <summary>
     /// Determines where a image should be painted.
-    /// moTop: Just aside (and above its upper edge) the month.
-    /// msCalendarBackGround: On the background of the whole calendar.
-    /// moMonthBackGround: On the background of a single month.
+    /// Top: Just aside (and above its upper edge) the month.
+    /// CalendarBackground: On the background of the whole calendar.
+    /// MonthBackground: On the background of a single month.
     /// </summary>
     public enum MonthImagePosition
     {
@@ -122,8 +122,8 @@ namespace CalendaRock
     /// Indicates how a coloured background should be painted.
     /// Solid: Plain
     /// Transparent: Transparent.
-    /// esParent: Behind the background.
-    /// esGradient: Gradient.
+    /// Parent: Behind the background.
+    /// Gradient: Gradient.
     /// </summary>
     public enum EStyle
     {
@@ -138,11 +138,11 @@ namespace CalendaRock
         /// <summary>
         /// Behind the background.
         /// </summary>
-        esParent,
+        Parent,
         /// <summary>
         /// Gradient.
         /// </summary>
-        esGradient
+        Gradient
     }
 
     /// <summary>

@@ -119,7 +119,7 @@ namespace Tests
                 Assert.Equal("2030. július", HeaderText(calendar));
 
                 calendar.SelectedDate = June15;
-                calendar.SelectionMode = CalendaRock.SelectionMode.smMulti;
+                calendar.SelectionMode = CalendaRock.SelectionMode.Multi;
                 SelectDayEventArgs range = null;
                 calendar.SelectDay += (s, e) => range = e;
                 Press(calendar, Keys.Right | Keys.Shift);
@@ -127,7 +127,7 @@ namespace Tests
                 Assert.Equal(June15, range.Date);
                 Assert.Equal(June15.AddDays(2), range.EndDate);
 
-                calendar.SelectionMode = CalendaRock.SelectionMode.smNone;
+                calendar.SelectionMode = CalendaRock.SelectionMode.None;
                 Click(calendar, June15.AddDays(4));
                 Assert.Equal(June15, calendar.SelectedDate);
             }
@@ -201,7 +201,7 @@ namespace Tests
                 Assert.Equal("2030", HeaderText(calendar));
                 Click(calendar, e => (e as MonthRenderEventArgs)?.Month == 6);
                 Assert.Equal("2030. június", HeaderText(calendar));
-                Assert.Equal(new[] { "Month>vmYear", "vmYear>vm12Years", "vm12Years>vm120Years", "vm120Years>vm12Years", "vm12Years>vmYear", "vmYear>Month" }, views);
+                Assert.Equal(new[] { "Month>Year", "Year>TwelveYears", "TwelveYears>HundredTwentyYears", "HundredTwentyYears>TwelveYears", "TwelveYears>Year", "Year>Month" }, views);
             }
         }
 
