@@ -54,8 +54,7 @@ namespace DentalNationalInsuranceDate
             pictureBoxGer_Click(sender, e);
             SwitchLanguage();
 
-            string db = "db/deni.db3";
-            SQLConnect(db);
+            SQLConnect("db/deni.db3");
         }
 
 
@@ -452,8 +451,7 @@ namespace DentalNationalInsuranceDate
             {
                 for (int i = 0; i < reader.FieldCount; i++)
                 {
-                    string s = reader[i].ToString();
-                    toReturn += s + delimiter;
+                    toReturn += reader[i].ToString() + delimiter;
                 }
                 // Removing a single character is correct only while the delimiter is one character
                 // long.
